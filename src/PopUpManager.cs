@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class PopUpManager : MonoBehaviour {
+
+	public GameObject quitPopup;
+
+	public void displayApplicationQuitPopup()
+	{
+		quitPopup.SetActive(true);
+	}
+}
