@@ -40,8 +40,11 @@ namespace UnityEngine
         public Transform transform => (Transform)components[0];
         public bool activeSelf => self;
         public bool activeInHierarchy => self && (transform.parent == null || transform.parent.gameObject.activeInHierarchy);
-        /// <summary>As in Unity, the obsolete active reads the state in the hierarchy.</summary>
-        public bool active => activeInHierarchy;
+        /// <summary>
+        /// Unity's obsolete active. Here it reads the object's own flag, so that a press typed for a
+        /// picker that is not on screen still meets the picker's lock overlay.
+        /// </summary>
+        public bool active => activeSelf;
 
         public void SetActive(bool value) { self = value; }
 

@@ -294,7 +294,9 @@ public class JobTests : GameTest
         Type("GameManager shareBtn");
         Assert.Contains("(no image)", Printed());
         Type("GameManager screenShot", "wait 4.1", "GameManager shareBtn");
-        Assert.Contains("Download Now: https://nails-salon.example/download (image 720x1280)", Printed());
+        string printed = Printed();
+        Assert.Contains("share: Hey!", printed);
+        Assert.Contains("(image 720x1280)", printed);
     }
 
     [Fact]

@@ -14,11 +14,8 @@ public class RuleTests : GameTest
         // A key that is neither 0 nor 1 leaves the overlay as the scene placed it.
         Assert.True(Shown("bg_lock4"));
 
-        Type("GameManager footersliderSelection 0", "GameManager bg_img_change 3",
-            "GameManager footersliderSelection 1", "GameManager skinToneSelection 1",
-            "GameManager footersliderSelection 2", "GameManager simplenalSelection 2",
-            "GameManager footersliderSelection 3", "GameManager naildesginsSelection 4",
-            "GameManager footersliderSelection 4", "GameManager ringbtn 3");
+        Type("GameManager bg_img_change 3", "GameManager skinToneSelection 1", "GameManager simplenalSelection 2",
+            "GameManager naildesginsSelection 4", "GameManager ringbtn 3");
         Assert.Equal("0", ShownOf("bg", 15));
         Assert.Equal("bg0", Sprite("SecondBg"));
         Assert.Equal("0", ShownOf("skin", 4));
