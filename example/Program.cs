@@ -65,12 +65,13 @@ public static class Program
             Console.WriteLine("no active object " + words[0]);
             return;
         }
+        string name = words.Length > 1 ? words[1] : "";
         object[] arguments = words.Length > 2 ? new object[] { int.Parse(words[2]) } : new object[0];
         foreach (Component component in target.GetComponents<MonoBehaviour>())
         {
             foreach (MethodInfo method in component.GetType().GetMethods(BindingFlags.Instance | BindingFlags.Public))
             {
-                if (method.Name != (words.Length > 1 ? words[1] : "") || method.GetParameters().Length != arguments.Length) continue;
+                if (method.Name != name || method.GetParameters().Length != arguments.Length) continue;
                 try
                 {
                     method.Invoke(component, arguments);
@@ -83,7 +84,7 @@ public static class Program
                 return;
             }
         }
-        Console.WriteLine(words[0] + " has no button method " + (words.Length > 1 ? words[1] : ""));
+        Console.WriteLine(words[0] + " has no button method " + name);
     }
 
     /// <summary>Prints an active object, with its Image's sprite, then its active children.</summary>
