@@ -273,11 +273,11 @@ public class GameManager : MonoBehaviour
         maincanvas.SetActive(false);
         secondCanvas.SetActive(true);
         crd.btn();
-        // All skins are switched on here. The line at the end of the method then reactivates the
-        // saved tone.
+        // All skins are switched off here. The line at the end of the method then shows the saved
+        // tone alone.
         foreach (GameObject go in fingerskin)
         {
-            go.SetActive(true);
+            go.SetActive(false);
         }
         foreach (GameObject go in stickerpanels)
         {
@@ -340,6 +340,10 @@ public class GameManager : MonoBehaviour
     {
         GameObject.Find("SoundManager").GetComponent<SoundManager>().ButtonSoundClip();
         applyallconatiner.SetActive(false);
+        foreach (GameObject go in simplenails)
+        {
+            go.SetActive(false);
+        }
         // simplenails must have at least one entry, because index 0 is the fallback shape.
         simplenails[0].SetActive(true);
         maincanvas.SetActive(true);

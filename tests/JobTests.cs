@@ -235,8 +235,9 @@ public class JobTests : GameTest
     public void ApplyToAllFingers()
     {
         OpenEditor();
-        Type("GameManager gotoCanvas");
+        Type("GameManager skinToneSelection 2", "GameManager gotoCanvas");
         Assert.True(Shown("SecondCanvas"));
+        Assert.Equal("2", ShownOf("fingerskin", 4));
         Assert.Equal("0,1,2,3,4,5,6,7,8,9,10,11,12", ShownOf("stone", 13));
         Type("S_Canvas panel 1", "S_Canvas pattrenimageselected 2", "S_Canvas panel 0", "ScratchCard nailcolorSelected 1", "GameManager applyallpanel");
         Assert.True(Shown("ApplyAllContainer"));
@@ -252,9 +253,9 @@ public class JobTests : GameTest
         Type("GameManager fingersclick 0");
         Assert.Equal("", ShownOf("pattren3_finger", 5) + ShownOf("color2_finger", 5));
 
-        Type("GameManager gotoCanvas", "GameManager apply_Nobtn");
+        Type("GameManager singlefinger", "GameManager simplenalSelection 3", "GameManager gotoCanvas", "GameManager apply_Nobtn");
         Assert.True(Shown("MainCanvas"));
-        Assert.True(Shown("simplenail0"));
+        Assert.Equal("0", ShownOf("simplenail", 11));
         Assert.Equal("", ShownOf("pattren", 33) + ShownOf("color", 21) + ShownOf("stone", 13));
     }
 
