@@ -71,7 +71,7 @@ public class GameManager : MonoBehaviour
     /// <summary>
     /// Holds the screenshot count just written to "playingvalue".
     /// </summary>
-    int a;
+    int screenshotCount;
     /// <summary>
     /// Set by apply_yesbtn and cleared by the next fingersclick after it has run tryu.
     /// </summary>
@@ -987,8 +987,8 @@ public class GameManager : MonoBehaviour
         // The counter is read, incremented and written back before unlockingobjects runs, so the
         // switch sees the new count. On a fresh install the missing key reads as 0, so the first
         // screenshot gives 1 and unlocks case 1.
-        a = PlayerPrefs.GetInt("playingvalue")+1;
-        PlayerPrefs.SetInt("playingvalue", a);
+        screenshotCount = PlayerPrefs.GetInt("playingvalue")+1;
+        PlayerPrefs.SetInt("playingvalue", screenshotCount);
         // forscreenshot hides the UI, captures, then chains to captureWait and LoadTextureToFile.
         // The whole chain takes about 4.1 seconds before the preview appears.
         StartCoroutine(forscreenshot());
@@ -1051,17 +1051,17 @@ public class GameManager : MonoBehaviour
         byte[] fileData = File.ReadAllBytes(path);
         // The 1x1 size is only a starting value. LoadImage replaces both the size and the pixels
         // with those of the PNG.
-        load_s01_texture = new Texture2D(1, 1); // just texture placeholder
+        screenshotTexture = new Texture2D(1, 1); // just texture placeholder
 
-        load_s01_texture.LoadImage(fileData); // load texture from png.
+        screenshotTexture.LoadImage(fileData); // load texture from png.
         // The waiting screen comes off only once the image has been decoded. This keeps the screen
         // covered for the whole wait.
         waitingscreen.SetActive(false);
 
         screenshotpanel.SetActive(true);
         // The sprite covers the whole loaded texture with a centre pivot. The texture stays in
-        // load_s01_texture so shareBtn sends this same image.
-        capimg.GetComponent<Image>().sprite = Sprite.Create(load_s01_texture, new Rect(0, 0, load_s01_texture.width, load_s01_texture.height), new Vector2(0.5f, 0.5f));
+        // screenshotTexture so shareBtn sends this same image.
+        capimg.GetComponent<Image>().sprite = Sprite.Create(screenshotTexture, new Rect(0, 0, screenshotTexture.width, screenshotTexture.height), new Vector2(0.5f, 0.5f));
 
         // These are the buttons forscreenshot hid. They come back only on this path, after the
         // preview is set.
@@ -1078,7 +1078,7 @@ public class GameManager : MonoBehaviour
     {
         // Sends the last texture loaded by LoadTextureToFile in this scene instance. The field
         // keeps its default until the first screenshot has been loaded.
-        AndroidSocialGate.StartShareIntent("","Hey! Checkout this Nails Makeover Salon! Download Now: https://nails-salon.example/download", load_s01_texture, "");
+        AndroidSocialGate.StartShareIntent("","Hey! Checkout this Nails Makeover Salon! Download Now: https://nails-salon.example/download", screenshotTexture, "");
     }
     public void sharetohome()
     {
@@ -1259,7 +1259,7 @@ public class GameManager : MonoBehaviour
     /// <summary>
     /// Set by LoadTextureToFile and read by shareBtn.
     /// </summary>
-    Texture2D load_s01_texture;
+    Texture2D screenshotTexture;
     /// <summary>
     /// Remembers the picked ring and shows every finger's position target. The ring appears only
     /// when ringingcheck is called for a finger.
