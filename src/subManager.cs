@@ -38,7 +38,7 @@ public GameObject[] sticker_lock;
 
 
 bool checkig;
-bool f;
+bool valuesCalled;
 
 	// Use this for initialization
 	void Start () 
@@ -257,11 +257,11 @@ public void values()
 
 		// The first call leaves the scratch card's colour selection alone; every later call resets
 		// it to 0.
-		if(f)
+		if(valuesCalled)
 		{
 	GameObject.Find("ScratchCard").GetComponent<ScratchCardManager>().nailcolorSelection = 0;
 		}
-f =true;
+valuesCalled =true;
 }
 
 
